@@ -1,0 +1,33 @@
+using SqlSugar;
+using System;
+using System.Data.Common;
+
+namespace MES.Service.DB
+{
+    /// <summary>
+    /// 无Entity 通用仓储接口实现 sqlsugargloabal
+    /// </summary>
+    public class RepositoryNoEntity
+    {
+        protected static SqlSugarScope Db;
+
+        /// <summary>
+        /// 事物执行
+        /// </summary>
+        /// <param name="action"></param>
+        /// <returns></returns>
+        protected int UseTransaction(Func<SqlSugarScope, int> action)
+        {
+            try
+            {
+                action.Invoke(Db);
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,66 @@
+using Microsoft.Extensions.Configuration;
+using System;
+using System.IO;
+using System.Text;
+using SqlSugar;
+using MES.Service.Dto.@base;
+using Newtonsoft.Json;
+
+namespace MES.Service.DB
+{
+    public class SqlSugarHelper
+    {
+        public static SqlSugarClient GetInstance()
+        {
+            //读取配置信息
+            // 将JSON字符串反序列化为AppSettings对象
+            string configPath = System.IO.Directory.GetCurrentDirectory();
+            string appsettingsPath = System.IO.Path.Combine(configPath, "appsettings.Development.json");
+            string jsonContent = File.ReadAllText(appsettingsPath, Encoding.UTF8);
+          
+            AppSettings appSettings = JsonConvert.DeserializeObject<AppSettings>(jsonContent);
+
+            return new SqlSugarClient(new ConnectionConfig()
+            {
+                DbType = DbType.Oracle, //指定连接数据库类型
+                ConnectionString =appSettings.DataBaseConn, //数据库连接字符串
+                IsAutoCloseConnection = true,//是否自动关闭连接
+                InitKeyType = InitKeyType.Attribute,//主键自动识别特性[SugarColumn(IsPrimaryKey=true)]
+            }, db =>
+            {
+                db.Aop.OnLogExecuted = (sql, pars) =>
+                {
+                    Console.ForegroundColor = ConsoleColor.Green;
+                    Console.WriteLine("SQL执行完成:");
+                    Console.ForegroundColor = ConsoleColor.White;
+                    Console.WriteLine(sql);
+                };
+                db.Aop.OnError = e =>
+                {
+
+                };
+            });
+        }
+        /// <summary>
+        /// Oracle在事物里Dapper的写法
+        /// </summary>
+        /// <param name="action"></param>
+        /// <returns></returns>
+        public static int UseTransactionWithOracle(Func<SqlSugarClient, int> action)
+        {
+            var db = GetInstance();
+            try
+            {
+                db.BeginTran();
+                action.Invoke(db);
+                db.CommitTran();
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                db.RollbackTran();
+                throw ex;
+            }
+        }
+    }
+}

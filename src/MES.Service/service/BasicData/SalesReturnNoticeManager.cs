@@ -1,0 +1,15 @@
+using MES.Service.DB;
+using MES.Service.Modes;
+
+namespace MES.Service.service.BasicData
+{
+    public class SalesReturnNoticeManager : Repository<SalesReturnNotice>
+    {
+        public void Study()
+        {
+            var plans = SqlSugarClient.Queryable<t_bseg>().ToList();
+
+            var item = new SalesReturnNotice();
+        }
+    }
+}
