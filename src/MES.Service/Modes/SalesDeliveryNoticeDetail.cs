@@ -2,7 +2,6 @@ using System;
 
 
 using SqlSugar;
-using MES.Service.Helpers;
 
 namespace MES.Service.Modes
 {

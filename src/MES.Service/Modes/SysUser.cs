@@ -1,4 +1,3 @@
-using MES.Service.Repositories;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using MES.Service.Modes;
-using MES.Service.response;
 using static System.Collections.Specialized.BitVector32;
 namespace MES.Service.Dto.service
 {

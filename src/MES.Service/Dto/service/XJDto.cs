@@ -1,5 +1,4 @@
 using MES.Service.Modes;
-using MES.Service.response;
 using static System.Collections.Specialized.BitVector32;
 
 namespace MES.Service.Dto.service;
