@@ -191,10 +191,6 @@ namespace SqlSugar
 
     public class SimpleClient<T> where T : class, new()
     {
-        public SimpleClient()
-        {
-        }
-
         public SimpleClient(SqlSugarClient context)
         {
             Context = context;

@@ -9,6 +9,16 @@ namespace MES.Service.DB
 {
     public class Repository<T> : SimpleClient<T> where T : class, new()
     {
+        public Repository() : base(SqlSugarHelper.GetInstance())
+        {
+            Db ??= SqlSugarHelper.GetScope();
+        }
+
+        /// <summary>
+        /// 当前仓储的SqlSugar客户端
+        /// </summary>
+        public SqlSugarClient SqlSugarClient => Context;
+
         /// <summary>
         /// 事物执行
         /// </summary>

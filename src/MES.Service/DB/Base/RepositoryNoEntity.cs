@@ -9,6 +9,11 @@ namespace MES.Service.DB
     /// </summary>
     public class RepositoryNoEntity
     {
+        public RepositoryNoEntity()
+        {
+            Db ??= SqlSugarHelper.GetScope();
+        }
+
         protected static SqlSugarScope Db;
 
         /// <summary>

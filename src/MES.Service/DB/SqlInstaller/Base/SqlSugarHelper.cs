@@ -42,6 +42,19 @@ namespace MES.Service.DB
             });
         }
         /// <summary>
+        /// 与GetInstance同一配置的SqlSugarScope（仓储基类的Db）
+        /// </summary>
+        /// <returns></returns>
+        public static SqlSugarScope GetScope()
+        {
+            var client = GetInstance();
+            return new SqlSugarScope(client.CurrentConnectionConfig, db =>
+            {
+                db.Aop.OnLogExecuted = client.Aop.OnLogExecuted;
+                db.Aop.OnError = client.Aop.OnError;
+            });
+        }
+        /// <summary>
         /// Oracle在事物里Dapper的写法
         /// </summary>
         /// <param name="action"></param>
