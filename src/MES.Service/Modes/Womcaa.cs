@@ -212,5 +212,113 @@ namespace MES.Service.Modes
 
         [SugarColumn(ColumnName = "F_XIFG_TEXT_TZK")]
         public string F_XIFG_TEXT_TZK { get; set; }
+
+        [SugarColumn(ColumnName = "ACTUAL_END_DATE")]
+        public DateTime? ACTUAL_END_DATE { get; set; }
+
+        [SugarColumn(ColumnName = "ACTUAL_MANUFACTURING_DATE")]
+        public DateTime? ACTUAL_MANUFACTURING_DATE { get; set; }
+
+        [SugarColumn(ColumnName = "ALLOW_OVER_QTY")]
+        public decimal? ALLOW_OVER_QTY { get; set; }
+
+        [SugarColumn(ColumnName = "ALLOW_PICKING_FLAG")]
+        public string ALLOW_PICKING_FLAG { get; set; }
+
+        [SugarColumn(ColumnName = "ASSIGN_QTY")]
+        public decimal? ASSIGN_QTY { get; set; }
+
+        [SugarColumn(ColumnName = "BOM_DESC")]
+        public string BOM_DESC { get; set; }
+
+        [SugarColumn(ColumnName = "BOM_LINE")]
+        public string BOM_LINE { get; set; }
+
+        [SugarColumn(ColumnName = "BOM_REV")]
+        public string BOM_REV { get; set; }
+
+        [SugarColumn(ColumnName = "BOM_TABLE")]
+        public string BOM_TABLE { get; set; }
+
+        [SugarColumn(ColumnName = "COMPLETE_FLAG")]
+        public string COMPLETE_FLAG { get; set; }
+
+        [SugarColumn(ColumnName = "QTY_COMPLETED")]
+        public decimal? QTY_COMPLETED { get; set; }
+
+        [SugarColumn(ColumnName = "QTY_IN_STOCK")]
+        public decimal? QTY_IN_STOCK { get; set; }
+
+        [SugarColumn(ColumnName = "FACTORY")]
+        public string FACTORY { get; set; }
+
+        [SugarColumn(ColumnName = "GROUP_NAME")]
+        public string GROUP_NAME { get; set; }
+
+        [SugarColumn(ColumnName = "H_NO")]
+        public string H_NO { get; set; }
+
+        [SugarColumn(ColumnName = "HANDLE")]
+        public string HANDLE { get; set; }
+
+        [SugarColumn(ColumnName = "IS_LOCKED")]
+        public string IS_LOCKED { get; set; }
+
+        [SugarColumn(ColumnName = "ITEM_DESC")]
+        public string ITEM_DESC { get; set; }
+
+        [SugarColumn(ColumnName = "ITEM_NO")]
+        public string ITEM_NO { get; set; }
+
+        [SugarColumn(ColumnName = "LINE_NO")]
+        public string LINE_NO { get; set; }
+
+        [SugarColumn(ColumnName = "MO_TABLE")]
+        public string MO_TABLE { get; set; }
+
+        [SugarColumn(ColumnName = "NET_QTY")]
+        public decimal? NET_QTY { get; set; }
+
+        [SugarColumn(ColumnName = "ORIGINAL_QTY")]
+        public decimal? ORIGINAL_QTY { get; set; }
+
+        [SugarColumn(ColumnName = "OUTPUT_METHOD")]
+        public string OUTPUT_METHOD { get; set; }
+
+        [SugarColumn(ColumnName = "PLANNER")]
+        public string PLANNER { get; set; }
+
+        [SugarColumn(ColumnName = "PRIORITY")]
+        public string PRIORITY { get; set; }
+
+        [SugarColumn(ColumnName = "QA_DISPOSITION")]
+        public string QA_DISPOSITION { get; set; }
+
+        [SugarColumn(ColumnName = "QTY")]
+        public decimal? QTY { get; set; }
+
+        [SugarColumn(ColumnName = "REASON")]
+        public string REASON { get; set; }
+
+        [SugarColumn(ColumnName = "RELATED_NO")]
+        public string RELATED_NO { get; set; }
+
+        [SugarColumn(ColumnName = "RELATIVE_PUT_QUOTIETY_BOM")]
+        public string RELATIVE_PUT_QUOTIETY_BOM { get; set; }
+
+        [SugarColumn(ColumnName = "RELATIVE_PUT_QUOTIETY_OPERATION")]
+        public string RELATIVE_PUT_QUOTIETY_OPERATION { get; set; }
+
+        [SugarColumn(ColumnName = "RELATIVE_PUT_QUOTIETY_ROUTE")]
+        public string RELATIVE_PUT_QUOTIETY_ROUTE { get; set; }
+
+        [SugarColumn(ColumnName = "RELEASE_DATE")]
+        public DateTime? RELEASE_DATE { get; set; }
+
+        [SugarColumn(ColumnName = "REQUEST_END_DATE")]
+        public DateTime? REQUEST_END_DATE { get; set; }
+
+        [SugarColumn(ColumnName = "REQUEST_START_DATE")]
+        public DateTime? REQUEST_START_DATE { get; set; }
     }
 }

@@ -26,6 +26,22 @@ namespace MES.Service.Modes {
         private string _Repcode;
         private string _Repname;
         private string _Erpid;
+        private string _RECEIPT_NO;
+        private string _LINE_NO;
+        private string _ITEM_DESC;
+        private string _LOT_NO;
+        private decimal? _ISTOCK_QTY;
+        private decimal? _STORAGE_QTY;
+        private string _COMPLETION_FLAG;
+        private string _ISTOCK_CODE;
+        private string _FACTORY;
+        private string _GROUP_NAME;
+        private string _ITEM_NO;
+        private string _SOURCE_TYPE_OPERATION;
+        private string _SOURCE_TYPE_BARCODE;
+        private string _SOURCE_TYPE_EMP;
+        private string _SOURCE_TYPE_MACHINE;
+        private decimal? _BASE_QTY;
 
         [SugarColumn(ColumnName = "ID", OracleSequenceName = "SEQ_sales", IsPrimaryKey = true)]
         public decimal Id {
@@ -183,6 +199,150 @@ namespace MES.Service.Modes {
         public string ErpId {
             get => _Erpid;
             set => _Erpid = value;
+        }
+
+        /// <summary>
+        ///单据号
+        /// </summary>
+        [SugarColumn(ColumnName = "RECEIPT_NO")]
+        public string RECEIPT_NO {
+            get => _RECEIPT_NO;
+            set => _RECEIPT_NO = value;
+        }
+
+        /// <summary>
+        ///行号
+        /// </summary>
+        [SugarColumn(ColumnName = "LINE_NO")]
+        public string LINE_NO {
+            get => _LINE_NO;
+            set => _LINE_NO = value;
+        }
+
+        /// <summary>
+        ///物料描述
+        /// </summary>
+        [SugarColumn(ColumnName = "ITEM_DESC")]
+        public string ITEM_DESC {
+            get => _ITEM_DESC;
+            set => _ITEM_DESC = value;
+        }
+
+        /// <summary>
+        ///批号
+        /// </summary>
+        [SugarColumn(ColumnName = "LOT_NO")]
+        public string LOT_NO {
+            get => _LOT_NO;
+            set => _LOT_NO = value;
+        }
+
+        /// <summary>
+        ///入库数量
+        /// </summary>
+        [SugarColumn(ColumnName = "ISTOCK_QTY")]
+        public decimal? ISTOCK_QTY {
+            get => _ISTOCK_QTY;
+            set => _ISTOCK_QTY = value;
+        }
+
+        /// <summary>
+        ///库存数量
+        /// </summary>
+        [SugarColumn(ColumnName = "STORAGE_QTY")]
+        public decimal? STORAGE_QTY {
+            get => _STORAGE_QTY;
+            set => _STORAGE_QTY = value;
+        }
+
+        /// <summary>
+        ///完成标志
+        /// </summary>
+        [SugarColumn(ColumnName = "COMPLETION_FLAG")]
+        public string COMPLETION_FLAG {
+            get => _COMPLETION_FLAG;
+            set => _COMPLETION_FLAG = value;
+        }
+
+        /// <summary>
+        ///入库编码
+        /// </summary>
+        [SugarColumn(ColumnName = "ISTOCK_CODE")]
+        public string ISTOCK_CODE {
+            get => _ISTOCK_CODE;
+            set => _ISTOCK_CODE = value;
+        }
+
+        /// <summary>
+        ///工厂
+        /// </summary>
+        [SugarColumn(ColumnName = "FACTORY")]
+        public string FACTORY {
+            get => _FACTORY;
+            set => _FACTORY = value;
+        }
+
+        /// <summary>
+        ///组别名称
+        /// </summary>
+        [SugarColumn(ColumnName = "GROUP_NAME")]
+        public string GROUP_NAME {
+            get => _GROUP_NAME;
+            set => _GROUP_NAME = value;
+        }
+
+        /// <summary>
+        ///物料编号
+        /// </summary>
+        [SugarColumn(ColumnName = "ITEM_NO")]
+        public string ITEM_NO {
+            get => _ITEM_NO;
+            set => _ITEM_NO = value;
+        }
+
+        /// <summary>
+        ///来源类型：工序
+        /// </summary>
+        [SugarColumn(ColumnName = "SOURCE_TYPE_OPERATION")]
+        public string SOURCE_TYPE_OPERATION {
+            get => _SOURCE_TYPE_OPERATION;
+            set => _SOURCE_TYPE_OPERATION = value;
+        }
+
+        /// <summary>
+        ///来源类型：条码
+        /// </summary>
+        [SugarColumn(ColumnName = "SOURCE_TYPE_BARCODE")]
+        public string SOURCE_TYPE_BARCODE {
+            get => _SOURCE_TYPE_BARCODE;
+            set => _SOURCE_TYPE_BARCODE = value;
+        }
+
+        /// <summary>
+        ///来源类型：人员
+        /// </summary>
+        [SugarColumn(ColumnName = "SOURCE_TYPE_EMP")]
+        public string SOURCE_TYPE_EMP {
+            get => _SOURCE_TYPE_EMP;
+            set => _SOURCE_TYPE_EMP = value;
+        }
+
+        /// <summary>
+        ///来源类型：机台
+        /// </summary>
+        [SugarColumn(ColumnName = "SOURCE_TYPE_MACHINE")]
+        public string SOURCE_TYPE_MACHINE {
+            get => _SOURCE_TYPE_MACHINE;
+            set => _SOURCE_TYPE_MACHINE = value;
+        }
+
+        /// <summary>
+        ///基本数量
+        /// </summary>
+        [SugarColumn(ColumnName = "BASE_QTY")]
+        public decimal? BASE_QTY {
+            get => _BASE_QTY;
+            set => _BASE_QTY = value;
         }
     }
 }

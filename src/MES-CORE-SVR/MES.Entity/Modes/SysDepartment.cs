@@ -32,6 +32,15 @@ namespace MES.Service.Modes {
         private string _Remark5;
         private string _Type;
         private string _FDOCUMENTSTATUS;
+        private string _NAME;
+        private string _ADDRESS;
+        private string _TEL;
+        private string _BELONG_COMP;
+        private string _FAX;
+        private string _UPID;
+        private string _LOGIN_ID;
+        private string _LOGIN_TEL;
+        private string _LOGIN_PASSWORD;
 
         /// <summary>
         /// 公司
@@ -257,6 +266,78 @@ namespace MES.Service.Modes {
         public string FDOCUMENTSTATUS {
             get => _FDOCUMENTSTATUS;
             set => _FDOCUMENTSTATUS = value;
+        }
+        /// <summary>
+        /// 名称
+        /// </summary>
+        [SugarColumn(ColumnName = "NAME")]
+        public string NAME {
+            get => _NAME;
+            set => _NAME = value;
+        }
+        /// <summary>
+        /// 地址
+        /// </summary>
+        [SugarColumn(ColumnName = "ADDRESS")]
+        public string ADDRESS {
+            get => _ADDRESS;
+            set => _ADDRESS = value;
+        }
+        /// <summary>
+        /// 电话
+        /// </summary>
+        [SugarColumn(ColumnName = "TEL")]
+        public string TEL {
+            get => _TEL;
+            set => _TEL = value;
+        }
+        /// <summary>
+        /// 所属公司
+        /// </summary>
+        [SugarColumn(ColumnName = "BELONG_COMP")]
+        public string BELONG_COMP {
+            get => _BELONG_COMP;
+            set => _BELONG_COMP = value;
+        }
+        /// <summary>
+        /// 传真
+        /// </summary>
+        [SugarColumn(ColumnName = "FAX")]
+        public string FAX {
+            get => _FAX;
+            set => _FAX = value;
+        }
+        /// <summary>
+        /// 上级ID
+        /// </summary>
+        [SugarColumn(ColumnName = "UPID")]
+        public string UPID {
+            get => _UPID;
+            set => _UPID = value;
+        }
+        /// <summary>
+        /// 登录ID
+        /// </summary>
+        [SugarColumn(ColumnName = "LOGIN_ID")]
+        public string LOGIN_ID {
+            get => _LOGIN_ID;
+            set => _LOGIN_ID = value;
+        }
+        /// <summary>
+        /// 登录电话
+        /// </summary>
+        [SugarColumn(ColumnName = "LOGIN_TEL")]
+        public string LOGIN_TEL {
+            get => _LOGIN_TEL;
+            set => _LOGIN_TEL = value;
+        }
+        /// <summary>
+        /// 登录密码
+        /// </summary>
+        [SugarColumn(ColumnName = "LOGIN_PASSWORD")]
+        public string LOGIN_PASSWORD {
+            get => _LOGIN_PASSWORD;
+            set => _LOGIN_PASSWORD = value;
         }
     }
 }

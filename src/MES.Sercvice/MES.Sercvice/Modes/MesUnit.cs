@@ -92,5 +92,17 @@ namespace MES.Service.Modes
 
         [SugarColumn(IsIgnore = true)]
         public string Type { get; set; }
+
+        [SugarColumn(ColumnName = "U_ID")]
+        public string U_ID { get; set; }
+
+        [SugarColumn(ColumnName = "U_NAME")]
+        public string U_NAME { get; set; }
+
+        [SugarColumn(ColumnName = "U_DESC")]
+        public string U_DESC { get; set; }
+
+        [SugarColumn(ColumnName = "U_STAT")]
+        public string U_STAT { get; set; }
     }
 }

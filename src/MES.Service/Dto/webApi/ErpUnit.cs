@@ -48,5 +48,29 @@ namespace MES.Service.Dto.webApi
 
         [JsonPropertyName("FForbidStatus")]
         public string FForbidStatus { get; set; }
+
+        [JsonPropertyName("U_ID")]
+        public string U_ID { get; set; }
+
+        [JsonPropertyName("U_NAME")]
+        public string U_NAME { get; set; }
+
+        [JsonPropertyName("U_DESC")]
+        public string U_DESC { get; set; }
+
+        [JsonPropertyName("U_STAT")]
+        public string U_STAT { get; set; }
+
+        [JsonPropertyName("CREATE_BY")]
+        public string CREATE_BY { get; set; }
+
+        [JsonPropertyName("CREATE_DATE")]
+        public DateTime? CREATE_DATE { get; set; }
+
+        [JsonPropertyName("LASTUPDATE_BY")]
+        public string LASTUPDATE_BY { get; set; }
+
+        [JsonPropertyName("LASTUPDATE_DATE")]
+        public DateTime? LASTUPDATE_DATE { get; set; }
     }
 }

@@ -101,6 +101,114 @@ namespace MES.Service.Modes
 
         [SugarColumn(ColumnName = "ENTRY_NOTE")]
         public string? EntryNote { get; set; }
+
+        [SugarColumn(ColumnName = "B_TYPE")]
+        public string? B_TYPE { get; set; }
+
+        [SugarColumn(ColumnName = "COMPANY_NAME")]
+        public string? COMPANY_NAME { get; set; }
+
+        [SugarColumn(ColumnName = "PRODUCT_INFO")]
+        public string? PRODUCT_INFO { get; set; }
+
+        [SugarColumn(ColumnName = "APPLICANT_ID")]
+        public string? APPLICANT_ID { get; set; }
+
+        [SugarColumn(ColumnName = "BARCODE_RULE")]
+        public string? BARCODE_RULE { get; set; }
+
+        [SugarColumn(ColumnName = "BILL_TO")]
+        public string? BILL_TO { get; set; }
+
+        [SugarColumn(ColumnName = "BORROW_FLAG")]
+        public string? BORROW_FLAG { get; set; }
+
+        [SugarColumn(ColumnName = "BORROW_RETURN_FLAG")]
+        public string? BORROW_RETURN_FLAG { get; set; }
+
+        [SugarColumn(ColumnName = "CD_TYPE")]
+        public string? CD_TYPE { get; set; }
+
+        [SugarColumn(ColumnName = "COMPANY_ID")]
+        public string? COMPANY_ID { get; set; }
+
+        [SugarColumn(ColumnName = "COMPLETE_DATE")]
+        public DateTime? COMPLETE_DATE { get; set; }
+
+        [SugarColumn(ColumnName = "COMPLETE_INDENTIFY")]
+        public string? COMPLETE_INDENTIFY { get; set; }
+
+        [SugarColumn(ColumnName = "COUNTING")]
+        public decimal? COUNTING { get; set; }
+
+        [SugarColumn(ColumnName = "COUNTING_DATE")]
+        public DateTime? COUNTING_DATE { get; set; }
+
+        [SugarColumn(ColumnName = "CUSTOMER_REF_NO")]
+        public string? CUSTOMER_REF_NO { get; set; }
+
+        [SugarColumn(ColumnName = "CUSTOMER_REF_NO2")]
+        public string? CUSTOMER_REF_NO2 { get; set; }
+
+        [SugarColumn(ColumnName = "DELIVERY_DATE")]
+        public DateTime? DELIVERY_DATE { get; set; }
+
+        [SugarColumn(ColumnName = "DOC_TYPE")]
+        public string? DOC_TYPE { get; set; }
+
+        [SugarColumn(ColumnName = "SALES_ORDER_ID")]
+        public string? SALES_ORDER_ID { get; set; }
+
+        [SugarColumn(ColumnName = "FACTORY")]
+        public string? FACTORY { get; set; }
+
+        [SugarColumn(ColumnName = "HANDLE")]
+        public string? HANDLE { get; set; }
+
+        [SugarColumn(ColumnName = "LAST_MODIFY_DATE")]
+        public DateTime? LAST_MODIFY_DATE { get; set; }
+
+        [SugarColumn(ColumnName = "LAST_MODIFY_USER")]
+        public string? LAST_MODIFY_USER { get; set; }
+
+        [SugarColumn(ColumnName = "OUR_REF_NO")]
+        public string? OUR_REF_NO { get; set; }
+
+        [SugarColumn(ColumnName = "CREATE_USER")]
+        public string? CREATE_USER { get; set; }
+
+        [SugarColumn(ColumnName = "USE_QUOTE")]
+        public string? USE_QUOTE { get; set; }
+
+        [SugarColumn(ColumnName = "VALID_DATE")]
+        public DateTime? VALID_DATE { get; set; }
+
+        [SugarColumn(ColumnName = "ZDUTY_CODE")]
+        public string? ZDUTY_CODE { get; set; }
+
+        [SugarColumn(ColumnName = "ZDUTY_NAME")]
+        public string? ZDUTY_NAME { get; set; }
+
+        [SugarColumn(ColumnName = "ZDUTY_PHONE")]
+        public string? ZDUTY_PHONE { get; set; }
+
+        [SugarColumn(ColumnName = "ZFRT_ID")]
+        public string? ZFRT_ID { get; set; }
+
+        [SugarColumn(ColumnName = "ZFRT_NAME")]
+        public string? ZFRT_NAME { get; set; }
+
+        [SugarColumn(ColumnName = "ZFRT_PHONE")]
+        public string? ZFRT_PHONE { get; set; }
+
+        [SugarColumn(ColumnName = "ZSALES_ORDER_ID")]
+        public string? ZSALES_ORDER_ID { get; set; }
+
+        [SugarColumn(ColumnName = "ZSTATUS_CODE")]
+        public string? ZSTATUS_CODE { get; set; }
+
+        [SugarColumn(ColumnName = "ZSTATUS_DESC")]
+        public string? ZSTATUS_DESC { get; set; }
     }
 
 }

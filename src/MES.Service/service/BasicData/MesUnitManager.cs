@@ -17,10 +17,10 @@ namespace MES.Service.service.BasicData
             MesUnit.U_NAME = unit.U_NAME;
             MesUnit.U_DESC = unit.U_DESC;
             MesUnit.U_STAT = unit.U_STAT;
-            MesUnit.CREATE_BY = unit.CREATE_BY;
-            MesUnit.CREATE_DATE = unit.CREATE_DATE;
-            MesUnit.LASTUPDATE_BY = unit.LASTUPDATE_BY;
-            MesUnit.LASTUPDATE_DATE = unit.LASTUPDATE_DATE;
+            MesUnit.CreateBy = unit.CREATE_BY;
+            MesUnit.CreateDate = unit.CREATE_DATE;
+            MesUnit.LastupdateBy = unit.LASTUPDATE_BY;
+            MesUnit.LastupdateDate = unit.LASTUPDATE_DATE;
 
             return this.SqlSugarClient.Storageable(MesUnit).ExecuteCommand() > 0;
         }

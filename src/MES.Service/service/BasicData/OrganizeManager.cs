@@ -21,7 +21,7 @@ namespace MES.Service.service.BasicData
             Organize.ORG_NO2 = item.ORG_NO2;
             Organize.PARENT_ID = item.PARENT_ID;
             Organize.SUBSIDIARY = item.SUBSIDIARY;
-            Organize.TYPE = item.TYPE;
+            Organize.Type = item.Type;
             Organize.TYPE_NAME = item.TYPE_NAME;
 
             return this.SqlSugarClient.Storageable(Organize).ExecuteCommand() > 0;

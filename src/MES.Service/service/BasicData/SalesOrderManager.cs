@@ -36,7 +36,7 @@ namespace MES.Service.service.BasicData
             salesOrder.LAST_MODIFY_DATE = SalesOrder.LAST_MODIFY_DATE;
             salesOrder.LAST_MODIFY_USER = SalesOrder.LAST_MODIFY_USER;
             salesOrder.OUR_REF_NO = SalesOrder.OUR_REF_NO;
-            salesOrder.CREATE_DATE = SalesOrder.CREATE_DATE;
+            salesOrder.CreateDate = SalesOrder.CREATE_DATE;
             salesOrder.CREATE_USER = SalesOrder.CREATE_USER;
             salesOrder.USE_QUOTE = SalesOrder.USE_QUOTE;
             salesOrder.VALID_DATE = SalesOrder.VALID_DATE;

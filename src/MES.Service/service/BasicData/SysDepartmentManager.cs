@@ -11,7 +11,7 @@ namespace MES.Service.service.BasicData
             if (department == null) return false;
 
             var item = new SysDepartment();
-            item.ID = department.DEPTNO;
+            item.Id = department.DEPTNO;
             item.NAME = department.DEPTNAME;
             item.ADDRESS = department.ATTRIBUTE2;
             item.TEL = department.ATTRIBUTE3;
@@ -21,7 +21,7 @@ namespace MES.Service.service.BasicData
             item.LOGIN_ID = department.ATTRIBUTE7;
             item.LOGIN_TEL = department.ATTRIBUTE8;
             item.LOGIN_PASSWORD = department.ATTRIBUTE9;
-            item.LASTUPDATE_BY = department.LASTUPDATE_BY;
+            item.LastupdateBy = department.LASTUPDATE_BY;
 
             return this.SqlSugarClient.Storageable(item).ExecuteCommand() > 0;
 

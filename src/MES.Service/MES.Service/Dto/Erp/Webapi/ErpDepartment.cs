@@ -19,5 +19,17 @@ namespace MES.Service.Dto.webApi
         public string FUseOrgId { get; set; }
 
         public string FDocumentStatus { get; set; }
+
+        public decimal DEPTNO { get; set; }
+        public string DEPTNAME { get; set; }
+        public string ATTRIBUTE2 { get; set; }
+        public string ATTRIBUTE3 { get; set; }
+        public string ATTRIBUTE4 { get; set; }
+        public string ATTRIBUTE5 { get; set; }
+        public string UPID { get; set; }
+        public string ATTRIBUTE7 { get; set; }
+        public string ATTRIBUTE8 { get; set; }
+        public string ATTRIBUTE9 { get; set; }
+        public string LASTUPDATE_BY { get; set; }
     }
 }
