@@ -40,6 +40,14 @@ namespace SqlSugar
             });
         }
 
+        /// <summary>
+        /// 第一行第一列的值（无行时为null）
+        /// </summary>
+        public object GetScalar(string sql, params SugarParameter[] parameters)
+        {
+            return Execute(sql, parameters, command => command.ExecuteScalar());
+        }
+
         public int ExecuteCommand(string sql, params SugarParameter[] parameters)
         {
             return Execute(sql, parameters, command => command.ExecuteNonQuery());

@@ -101,7 +101,14 @@ namespace SqlSugar
         public int ExecuteCommand() => _execute();
     }
 
-    public class SqlSugarClient
+    /// <summary>
+    /// 客户端类型（SimpleClient.Context的类型）
+    /// </summary>
+    public interface ISqlSugarClient
+    {
+    }
+
+    public class SqlSugarClient : ISqlSugarClient
     {
         public SqlSugarClient(ConnectionConfig config, Action<SqlSugarClient> configAction = null)
         {
@@ -191,18 +198,18 @@ namespace SqlSugar
 
     public class SimpleClient<T> where T : class, new()
     {
-        public SimpleClient(SqlSugarClient context)
+        public SimpleClient(ISqlSugarClient context)
         {
             Context = context;
         }
 
-        public SqlSugarClient Context { get; }
+        public ISqlSugarClient Context { get; }
     }
 
     public interface ISugarQueryable<T>
     {
         /// <summary>
-        /// 追加条件，参数只绑定到本条件
+        /// 追加条件，参数（匿名对象的属性或SugarParameter集合）只绑定到本条件
         /// </summary>
         ISugarQueryable<T> Where(string whereString, object whereObj = null);
         ISugarQueryable<T> OrderBy(string orderFileds);

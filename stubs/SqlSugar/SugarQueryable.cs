@@ -20,10 +20,14 @@ namespace SqlSugar
         public ISugarQueryable<T> Where(string whereString, object whereObj = null)
         {
             var prefix = $"w{_wheres.Count}_";
-            foreach (var property in whereObj?.GetType().GetProperties() ?? Array.Empty<System.Reflection.PropertyInfo>())
+            var parameters = whereObj as IEnumerable<SugarParameter>
+                ?? whereObj?.GetType().GetProperties().Select(p => new SugarParameter(p.Name, p.GetValue(whereObj)))
+                ?? Enumerable.Empty<SugarParameter>();
+            foreach (var parameter in parameters)
             {
-                whereString = Regex.Replace(whereString, $@"[@:]{Regex.Escape(property.Name)}\b", "@" + prefix + property.Name);
-                _parameters.Add(new SugarParameter(prefix + property.Name, property.GetValue(whereObj)));
+                var name = parameter.ParameterName.TrimStart('@', ':');
+                whereString = Regex.Replace(whereString, $@"[@:]{Regex.Escape(name)}\b", "@" + prefix + name);
+                _parameters.Add(new SugarParameter(prefix + name, parameter.Value));
             }
             _wheres.Add($"({whereString})");
             return this;

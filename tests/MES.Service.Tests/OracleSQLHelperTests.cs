@@ -24,7 +24,8 @@ namespace MES.Service.Tests
             Assert.Equal(1, _helper.ExecuteTransaction("UPDATE MES_UNIT SET FNAME = '千克' WHERE FNUMBER = 'KG'"));
 
             Assert.Equal(new List<string> { "BOX", "KG", "PCS" }, Numbers(_helper.ExecuteQuery("SELECT FNUMBER FROM MES_UNIT")));
-            Assert.Equal(new List<string> { "KG" }, Numbers((DataTable)_helper.ExecuteScalar("SELECT FNUMBER FROM MES_UNIT WHERE FNAME = '千克'")));
+            Assert.Equal("KG", _helper.ExecuteScalar("SELECT FNUMBER FROM MES_UNIT WHERE FNAME = '千克'"));
+            Assert.Equal(3L, _helper.ExecuteScalar("SELECT COUNT(*) FROM MES_UNIT"));
             Assert.Equal(3, _helper.ExecuteDataTable("SELECT FNUMBER FROM MES_UNIT").Rows.Count);
             Assert.Equal(3, _helper.ExecuteDataTable("SELECT FNUMBER FROM MES_UNIT", CommandType.Text).Rows.Count);
             var bound = _helper.ExecuteDataTable("SELECT FNUMBER FROM MES_UNIT WHERE FNUMBER = :fnumber OR FNAME = :fname", CommandType.Text,
@@ -50,6 +51,19 @@ namespace MES.Service.Tests
             var row = _helper.ExecuteQuery("SELECT FNUMBER, FPRECISION FROM MES_UNIT").Rows.Cast<DataRow>().Single();
             Assert.Equal("BOX", row["fnumber"]);
             Assert.Equal(2m, row["fprecision"]);
+        }
+
+        [Fact]
+        public void ExecuteDataTable_CallsAStoredProcedureByName()
+        {
+            _helper.ExecuteNonQuery("INSERT INTO MES_UNIT (FNUMBER, FNAME) VALUES ('PCS', '个'), ('KG', '千克')");
+            _helper.ExecuteNonQuery("CREATE OR REPLACE PROCEDURE MES_UNIT_NAME(P_FNUMBER VARCHAR DEFAULT 'PCS', INOUT P_FNAME VARCHAR DEFAULT NULL) LANGUAGE sql AS "
+                + "$$ SELECT FNAME FROM MES_UNIT WHERE FNUMBER = P_FNUMBER $$");
+
+            Assert.Equal("个", _helper.ExecuteDataTable("MES_UNIT_NAME", CommandType.StoredProcedure).Rows[0]["p_fname"]);
+            var named = _helper.ExecuteDataTable("MES_UNIT_NAME", CommandType.StoredProcedure,
+                new[] { new OracleParameter("P_FNUMBER", "KG"), new OracleParameter("P_FNAME", "") });
+            Assert.Equal("千克", named.Rows[0]["p_fname"]);
         }
     }
 }

@@ -19,6 +19,12 @@ namespace MES.Service.Tests
 
         private static int Add(SqlSugarClient db, string number) => db.Insertable(new MesUnit { Fnumber = number }).ExecuteCommand();
 
+        private static int AddAndFail(SqlSugarClient db, string number)
+        {
+            Add(db, number);
+            throw new InvalidOperationException("stop");
+        }
+
         private static List<string> Numbers() => new DbContext<MesUnit>().GetList().Select(u => u.Fnumber).OrderBy(n => n).ToList();
 
         [Fact]
@@ -26,7 +32,7 @@ namespace MES.Service.Tests
         {
             TestDb.Clear("MES_UNIT");
 
-            Assert.Equal(1, SqlSugarHelper.UseTransactionWithOracle(db => Add(db, "PCS") + Add(db, "BOX")));
+            Assert.Equal(2, SqlSugarHelper.UseTransactionWithOracle(db => Add(db, "PCS") + Add(db, "BOX")));
             Assert.Equal(new List<string> { "BOX", "PCS" }, Numbers());
         }
 
@@ -51,6 +57,18 @@ namespace MES.Service.Tests
 
             Assert.Equal(1, new UnitRepository().Run(db => Add(db, "PCS")));
             Assert.Equal(1, new PlainRepository().Run(db => Add(db, "BOX")));
+            Assert.Equal(new List<string> { "BOX", "PCS" }, Numbers());
+        }
+
+        [Fact]
+        public void RepositoryUseTransaction_ReturnsTheActionsResult_AndRollsBackWhenTheActionThrows()
+        {
+            TestDb.Clear("MES_UNIT");
+
+            Assert.Equal(2, new UnitRepository().Run(db => Add(db, "PCS") + Add(db, "BOX")));
+            Assert.Equal(0, new PlainRepository().Run(db => 0));
+            Assert.Throws<InvalidOperationException>(() => new UnitRepository().Run(db => AddAndFail(db, "KG")));
+            Assert.Throws<InvalidOperationException>(() => new PlainRepository().Run(db => AddAndFail(db, "KG")));
             Assert.Equal(new List<string> { "BOX", "PCS" }, Numbers());
         }
     }

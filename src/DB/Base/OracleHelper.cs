@@ -51,7 +51,7 @@ namespace MES.Service.DB
         }
         public object ExecuteScalar(string query)
         {
-            var reader = SqlSugarHelper.GetInstance().Ado.GetDataTable(query);
+            var reader = SqlSugarHelper.GetInstance().Ado.GetScalar(query);
             return reader;
         }
 
@@ -88,7 +88,8 @@ namespace MES.Service.DB
         {
             DataTable dt = new DataTable();
            
-                dt = SqlSugarHelper.GetInstance().Ado.GetDataTable(sql);
+                var ado = SqlSugarHelper.GetInstance().Ado;
+                dt = (commandType == CommandType.StoredProcedure ? ado.UseStoredProcedure() : ado).GetDataTable(sql);
             
             return dt;
         }
@@ -103,7 +104,8 @@ namespace MES.Service.DB
         {
             DataTable dt = new DataTable();
             
-                dt = SqlSugarHelper.GetInstance().Ado.GetDataTable(sql, (parameters ?? new OracleParameter[0]).Select(p => new SugarParameter(p.ParameterName, p.Value)).ToArray());
+                var ado = SqlSugarHelper.GetInstance().Ado;
+                dt = (commandType == CommandType.StoredProcedure ? ado.UseStoredProcedure() : ado).GetDataTable(sql, (parameters ?? new OracleParameter[0]).Select(p => new SugarParameter(p.ParameterName, p.Value)).ToArray());
             
             return dt;
         }

@@ -17,7 +17,7 @@ namespace MES.Service.DB
         /// <summary>
         /// 当前仓储的SqlSugar客户端
         /// </summary>
-        public SqlSugarClient SqlSugarClient => Context;
+        public SqlSugarClient SqlSugarClient => (SqlSugarClient)Context;
 
         /// <summary>
         /// 事物执行
@@ -28,11 +28,14 @@ namespace MES.Service.DB
         {
             try
             {
-                action.Invoke(Db);
-                return 1;
+                Db.BeginTran();
+                var result = action.Invoke(Db);
+                Db.CommitTran();
+                return result;
             }
             catch (Exception ex)
             {
+                Db.RollbackTran();
                 throw ex;
             }
         }
@@ -53,29 +56,31 @@ namespace MES.Service.DB
             int totalCount = 0;
             List<T> list = new List<T>();
             var query = Db.Queryable<T>();
+            var index = 0;
             foreach (var item in pars.Parameters ?? new List<QueryParameter>())
             {
                 if (!Regex.IsMatch(item.FieldName ?? string.Empty, @"^[A-Za-z_][A-Za-z0-9_\.]*$"))
                     continue;
+                var fieldValue = "@FieldValue" + index++; //每个条件各用一个参数名
                 switch (item.ConditionalType)
                 {
                     case ConditionalType.Like:
-                        query.Where($" {item.FieldName} like @FieldValue ", new { FieldValue = "%" + item.FieldValue + "%" });
+                        query.Where($" {item.FieldName} like {fieldValue} ", new[] { new SugarParameter(fieldValue, "%" + item.FieldValue + "%") });
                         break;
                     case ConditionalType.Equal:
-                        query.Where($" {item.FieldName} = @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} = {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                     case ConditionalType.GreaterThan:
-                        query.Where($" {item.FieldName} > @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} > {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                     case ConditionalType.GreaterThanOrEqual:
-                        query.Where($" {item.FieldName} >= @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} >= {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                     case ConditionalType.LessThan:
-                        query.Where($" {item.FieldName} < @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} < {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                     case ConditionalType.LessThanOrEqual:
-                        query.Where($" {item.FieldName} <= @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} <= {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                 }
 
@@ -113,29 +118,31 @@ namespace MES.Service.DB
 
             int totalCount = 0;
             List<ViewModel> list = new List<ViewModel>();
+            var index = 0;
             foreach (var item in pars.Parameters ?? new List<QueryParameter>())
             {
                 if (!Regex.IsMatch(item.FieldName ?? string.Empty, @"^[A-Za-z_][A-Za-z0-9_\.]*$"))
                     continue;
+                var fieldValue = "@FieldValue" + index++; //每个条件各用一个参数名
                 switch (item.ConditionalType)
                 {
                     case ConditionalType.Like:
-                        query.Where($" {item.FieldName} like @FieldValue ", new { FieldValue = "%" + item.FieldValue + "%" });
+                        query.Where($" {item.FieldName} like {fieldValue} ", new[] { new SugarParameter(fieldValue, "%" + item.FieldValue + "%") });
                         break;
                     case ConditionalType.Equal:
-                        query.Where($" {item.FieldName} = @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} = {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                     case ConditionalType.GreaterThan:
-                        query.Where($" {item.FieldName} > @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} > {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                     case ConditionalType.GreaterThanOrEqual:
-                        query.Where($" {item.FieldName} >= @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} >= {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                     case ConditionalType.LessThan:
-                        query.Where($" {item.FieldName} < @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} < {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                     case ConditionalType.LessThanOrEqual:
-                        query.Where($" {item.FieldName} <= @FieldValue ", new { FieldValue = item.FieldValue });
+                        query.Where($" {item.FieldName} <= {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
                         break;
                     default:
                         break;

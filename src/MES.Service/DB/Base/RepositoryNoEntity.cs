@@ -25,11 +25,14 @@ namespace MES.Service.DB
         {
             try
             {
-                action.Invoke(Db);
-                return 1;
+                Db.BeginTran();
+                var result = action.Invoke(Db);
+                Db.CommitTran();
+                return result;
             }
             catch (Exception ex)
             {
+                Db.RollbackTran();
                 throw ex;
             }
         }

@@ -65,9 +65,9 @@ namespace MES.Service.DB
             try
             {
                 db.BeginTran();
-                action.Invoke(db);
+                var result = action.Invoke(db);
                 db.CommitTran();
-                return 1;
+                return result;
             }
             catch (Exception ex)
             {
