@@ -364,7 +364,7 @@ public class MesQaItemsDetect02
     [SugarColumn(
         ColumnName = "WORKSHOP_CENTER_CODE")]
     public string WorkshopCenterCode { get; set; }
-    [StringLength(100,ErrorMessage ="GID100")]
+    [Range(-1e100, 1e100, ErrorMessage ="GID100")]
     [Column("GID")]
     [SugarColumn(
         ColumnName = "GID")]

@@ -132,8 +132,8 @@ namespace MES.Service.Modes
         /// <summary>
         /// 录单日期
         /// </summary>
-        [SugarColumn(ColumnName = "INS_DATE")]
-        public DateTime? Insdate { get; set; }
+        [SugarColumn(IsIgnore = true)]
+        public DateTime? Insdate { get => InsDate; set => InsDate = value; }
         /// <summary>
         /// 是否检验
         /// </summary>

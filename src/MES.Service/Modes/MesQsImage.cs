@@ -21,7 +21,7 @@ public class MesQsImage
 
     [Column("IMAGE_DATA")]
     [SugarColumn(ColumnName = "IMAGE_DATA")]
-    [StringLength(4000, ErrorMessage = "ImageData长度不能超出4000")]
+    [MaxLength(4000, ErrorMessage = "ImageData长度不能超出4000")]
     public byte[] ImageData { get; set; }
 
     [Column("QS_TYPE")]

@@ -21,7 +21,7 @@ namespace MES.Service.Modes
         /// SID
         /// </summary>
         [SugarColumn(ColumnName = "SID")]
-        [StringLength(20, ErrorMessage = "Sid长度不能超出20")]
+        [Range(typeof(decimal), "-99999999999999999999", "99999999999999999999", ErrorMessage = "Sid长度不能超出20")]
         public decimal Sid { get; set; }
 
         /// <summary>
