@@ -12,8 +12,7 @@ namespace MES.Service.DB
     {
         public DataTable ExecuteQuery(string query)
         {
-            var reader = SqlSugarHelper.GetInstance().Ado.GetDataTable(query);
-            return reader;
+            return SqlSugarHelper.GetInstance().Ado.GetDataTable(query);
         }
         public int ExecuteNonQuery(string query)
         {
@@ -26,33 +25,31 @@ namespace MES.Service.DB
         /// <returns></returns>
         public int ExecuteNonQueryWithTransaction(OracleConnection connection, OracleTransaction transaction, string query)
         {
-            var dapperTran = SqlSugarHelper.GetInstance();
-            return dapperTran.Ado.ExecuteCommand(query);
+            return SqlSugarHelper.GetInstance().Ado.ExecuteCommand(query);
         }
 
         //批量操作，执行事务
-        public int ExecuteTransaction(string query1)
+        public int ExecuteTransaction(string query)
         {
 
-            var dapperTran = SqlSugarHelper.GetInstance();
+            var db = SqlSugarHelper.GetInstance();
             var result = 0;
             try
             {
-                dapperTran.BeginTran();
-                result = dapperTran.Ado.ExecuteCommand(query1);
-                dapperTran.CommitTran();
+                db.BeginTran();
+                result = db.Ado.ExecuteCommand(query);
+                db.CommitTran();
             }
             catch (Exception ex)
             {
-                dapperTran.RollbackTran();
+                db.RollbackTran();
                 throw (ex);
             }
             return result;
         }
         public object ExecuteScalar(string query)
         {
-            var reader = SqlSugarHelper.GetInstance().Ado.GetScalar(query);
-            return reader;
+            return SqlSugarHelper.GetInstance().Ado.GetScalar(query);
         }
 
         public void ExecuteStoredProcedure(string procedureName, OracleParameter[] parameters)
@@ -72,11 +69,7 @@ namespace MES.Service.DB
         /// <returns></returns>
         public DataTable ExecuteDataTable( string sql)
         {
-            DataTable dt = new DataTable();
-           
-                dt = SqlSugarHelper.GetInstance().Ado.GetDataTable(sql);
-            
-            return dt;
+            return SqlSugarHelper.GetInstance().Ado.GetDataTable(sql);
         }
         /// <summary>
         /// 执行SQL 返回DataTable
@@ -86,12 +79,8 @@ namespace MES.Service.DB
         /// <returns></returns>
         public DataTable ExecuteDataTable(string sql, CommandType commandType)
         {
-            DataTable dt = new DataTable();
-           
-                var ado = SqlSugarHelper.GetInstance().Ado;
-                dt = (commandType == CommandType.StoredProcedure ? ado.UseStoredProcedure() : ado).GetDataTable(sql);
-            
-            return dt;
+            var ado = SqlSugarHelper.GetInstance().Ado;
+            return (commandType == CommandType.StoredProcedure ? ado.UseStoredProcedure() : ado).GetDataTable(sql);
         }
         /// <summary>
         /// 执行SQL 返回DataTable
@@ -102,12 +91,8 @@ namespace MES.Service.DB
         /// <returns></returns>
         public DataTable ExecuteDataTable(string sql, CommandType commandType, OracleParameter[] parameters)
         {
-            DataTable dt = new DataTable();
-            
-                var ado = SqlSugarHelper.GetInstance().Ado;
-                dt = (commandType == CommandType.StoredProcedure ? ado.UseStoredProcedure() : ado).GetDataTable(sql, (parameters ?? new OracleParameter[0]).Select(p => new SugarParameter(p.ParameterName, p.Value)).ToArray());
-            
-            return dt;
+            var ado = SqlSugarHelper.GetInstance().Ado;
+            return (commandType == CommandType.StoredProcedure ? ado.UseStoredProcedure() : ado).GetDataTable(sql, (parameters ?? new OracleParameter[0]).Select(p => new SugarParameter(p.ParameterName, p.Value)).ToArray());
         }
     }
 }

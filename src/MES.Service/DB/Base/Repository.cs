@@ -20,7 +20,7 @@ namespace MES.Service.DB
         public SqlSugarClient SqlSugarClient => (SqlSugarClient)Context;
 
         /// <summary>
-        /// 事物执行
+        /// 事务执行
         /// </summary>
         /// <param name="action"></param>
         /// <returns></returns>
@@ -54,33 +54,32 @@ namespace MES.Service.DB
                 pars = new QueryParameters();
 
             int totalCount = 0;
-            List<T> list = new List<T>();
             var query = Db.Queryable<T>();
             var index = 0;
             foreach (var item in pars.Parameters ?? new List<QueryParameter>())
             {
                 if (!Regex.IsMatch(item.FieldName ?? string.Empty, @"^[A-Za-z_][A-Za-z0-9_\.]*$"))
                     continue;
-                var fieldValue = "@FieldValue" + index++; //每个条件各用一个参数名
+                var parameterName = "@FieldValue" + index++; //每个条件各用一个参数名
                 switch (item.ConditionalType)
                 {
                     case ConditionalType.Like:
-                        query.Where($" {item.FieldName} like {fieldValue} ", new[] { new SugarParameter(fieldValue, "%" + item.FieldValue + "%") });
+                        query.Where($" {item.FieldName} like {parameterName} ", new[] { new SugarParameter(parameterName, "%" + item.FieldValue + "%") });
                         break;
                     case ConditionalType.Equal:
-                        query.Where($" {item.FieldName} = {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} = {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                     case ConditionalType.GreaterThan:
-                        query.Where($" {item.FieldName} > {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} > {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                     case ConditionalType.GreaterThanOrEqual:
-                        query.Where($" {item.FieldName} >= {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} >= {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                     case ConditionalType.LessThan:
-                        query.Where($" {item.FieldName} < {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} < {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                     case ConditionalType.LessThanOrEqual:
-                        query.Where($" {item.FieldName} <= {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} <= {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                 }
 
@@ -93,7 +92,7 @@ namespace MES.Service.DB
                 query.OrderBy(item);
             }
 
-            list = query.ToPageList(pageIndex, pagesize, ref totalCount);
+            var list = query.ToPageList(pageIndex, pagesize, ref totalCount);
 
             return new
             {
@@ -117,32 +116,31 @@ namespace MES.Service.DB
                 pars = new QueryParameters();
 
             int totalCount = 0;
-            List<ViewModel> list = new List<ViewModel>();
             var index = 0;
             foreach (var item in pars.Parameters ?? new List<QueryParameter>())
             {
                 if (!Regex.IsMatch(item.FieldName ?? string.Empty, @"^[A-Za-z_][A-Za-z0-9_\.]*$"))
                     continue;
-                var fieldValue = "@FieldValue" + index++; //每个条件各用一个参数名
+                var parameterName = "@FieldValue" + index++; //每个条件各用一个参数名
                 switch (item.ConditionalType)
                 {
                     case ConditionalType.Like:
-                        query.Where($" {item.FieldName} like {fieldValue} ", new[] { new SugarParameter(fieldValue, "%" + item.FieldValue + "%") });
+                        query.Where($" {item.FieldName} like {parameterName} ", new[] { new SugarParameter(parameterName, "%" + item.FieldValue + "%") });
                         break;
                     case ConditionalType.Equal:
-                        query.Where($" {item.FieldName} = {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} = {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                     case ConditionalType.GreaterThan:
-                        query.Where($" {item.FieldName} > {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} > {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                     case ConditionalType.GreaterThanOrEqual:
-                        query.Where($" {item.FieldName} >= {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} >= {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                     case ConditionalType.LessThan:
-                        query.Where($" {item.FieldName} < {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} < {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                     case ConditionalType.LessThanOrEqual:
-                        query.Where($" {item.FieldName} <= {fieldValue} ", new[] { new SugarParameter(fieldValue, item.FieldValue) });
+                        query.Where($" {item.FieldName} <= {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
                         break;
                     default:
                         break;
@@ -156,7 +154,7 @@ namespace MES.Service.DB
                     continue;
                 query.OrderBy(item);
             }
-            list = query.ToPageList(pageIndex, pagesize, ref totalCount);
+            var list = query.ToPageList(pageIndex, pagesize, ref totalCount);
 
             return new
             {

@@ -17,7 +17,7 @@ namespace MES.Service.DB
         protected static SqlSugarScope Db;
 
         /// <summary>
-        /// 事物执行
+        /// 事务执行
         /// </summary>
         /// <param name="action"></param>
         /// <returns></returns>

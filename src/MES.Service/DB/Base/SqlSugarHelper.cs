@@ -55,7 +55,7 @@ namespace MES.Service.DB
             });
         }
         /// <summary>
-        /// Oracle在事物里Dapper的写法
+        /// Oracle在事务里的写法
         /// </summary>
         /// <param name="action"></param>
         /// <returns></returns>
