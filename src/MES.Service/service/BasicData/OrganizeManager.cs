@@ -28,16 +28,16 @@ namespace MES.Service.service.BasicData
 
         }
 
-        public bool SaveList(List<ErpOrganize> Organize)
+        public bool SaveList(List<ErpOrganize> organizes)
         {
             var num = 0;
-            foreach(var item in Organize)
+            foreach(var item in organizes)
             {
                 if(Save(item))
                     num += 1;
             }
 
-            return num == Organize.Count;
+            return num == organizes.Count;
         }
     }
 }

@@ -58,15 +58,15 @@ namespace MES.Service.service.BasicData
             return this.SqlSugarClient.Storageable(Womcaa).ExecuteCommand() >0;
         }
 
-        public bool SaveList(List<ErpWYOrder> rohIns)
+        public bool SaveList(List<ErpWYOrder> wyOrders)
         {
             var num = 0;
-            foreach (var rohIn in rohIns)
+            foreach (var wyOrder in wyOrders)
             {
-                if (Save(rohIn))
+                if (Save(wyOrder))
                     num = num + 1;
             }
-            return num == rohIns.Count;
+            return num == wyOrders.Count;
         }
     }
 }

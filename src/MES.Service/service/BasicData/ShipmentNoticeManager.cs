@@ -24,8 +24,6 @@ namespace MES.Service.service.BasicData
             item.FACTORY = shipment.FACTORY;
             item.GROUP_NAME = shipment.GROUP_NAME;
             item.ITEM_NO = shipment.ITEM_NO;
-            item.LINE_NO = shipment.LINE_NO;
-            item.RECEIPT_NO = shipment.RECEIPT_NO;
             item.SOURCE_TYPE_OPERATION = shipment.SOURCE_TYPE_OPERATION;
             item.SOURCE_TYPE_BARCODE = shipment.SOURCE_TYPE_BARCODE;
             item.SOURCE_TYPE_EMP = shipment.SOURCE_TYPE_EMP;
