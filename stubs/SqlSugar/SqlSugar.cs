@@ -212,7 +212,7 @@ namespace SqlSugar
         /// 追加条件，参数（匿名对象的属性或SugarParameter集合）只绑定到本条件
         /// </summary>
         ISugarQueryable<T> Where(string whereString, object whereObj = null);
-        ISugarQueryable<T> OrderBy(string orderFileds);
+        ISugarQueryable<T> OrderBy(string orderFields);
         List<T> ToList();
         /// <summary>
         /// 按 属性 == 值 取第一行，无行时为null

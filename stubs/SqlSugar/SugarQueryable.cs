@@ -33,9 +33,9 @@ namespace SqlSugar
             return this;
         }
 
-        public ISugarQueryable<T> OrderBy(string orderFileds)
+        public ISugarQueryable<T> OrderBy(string orderFields)
         {
-            _orderBys.Add(orderFileds);
+            _orderBys.Add(orderFields);
             return this;
         }
 
