@@ -31,21 +31,7 @@ namespace MES.Service.DB
         //批量操作，执行事务
         public int ExecuteTransaction(string query)
         {
-
-            var db = SqlSugarHelper.GetInstance();
-            var result = 0;
-            try
-            {
-                db.BeginTran();
-                result = db.Ado.ExecuteCommand(query);
-                db.CommitTran();
-            }
-            catch (Exception ex)
-            {
-                db.RollbackTran();
-                throw (ex);
-            }
-            return result;
+            return SqlSugarHelper.UseTransactionWithOracle(db => db.Ado.ExecuteCommand(query));
         }
         public object ExecuteScalar(string query)
         {

@@ -23,18 +23,7 @@ namespace MES.Service.DB
         /// <returns></returns>
         protected int UseTransaction(Func<SqlSugarScope, int> action)
         {
-            try
-            {
-                Db.BeginTran();
-                var result = action.Invoke(Db);
-                Db.CommitTran();
-                return result;
-            }
-            catch (Exception ex)
-            {
-                Db.RollbackTran();
-                throw ex;
-            }
+            return SqlSugarHelper.UseTransaction(Db, action);
         }
 
     }

@@ -61,7 +61,16 @@ namespace MES.Service.DB
         /// <returns></returns>
         public static int UseTransactionWithOracle(Func<SqlSugarClient, int> action)
         {
-            var db = GetInstance();
+            return UseTransaction(GetInstance(), action);
+        }
+        /// <summary>
+        /// 在db上开启事务执行action：成功则提交并返回其结果，出错则回滚并重新抛出
+        /// </summary>
+        /// <param name="db"></param>
+        /// <param name="action"></param>
+        /// <returns></returns>
+        internal static int UseTransaction<TClient>(TClient db, Func<TClient, int> action) where TClient : SqlSugarClient
+        {
             try
             {
                 db.BeginTran();
