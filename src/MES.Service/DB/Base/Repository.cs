@@ -39,55 +39,7 @@ namespace MES.Service.DB
         /// <returns></returns>
         public object CommonPage(QueryParameters pars, int pageIndex, int pagesize)
         {
-            if (pars == null)
-                pars = new QueryParameters();
-
-            int totalCount = 0;
-            var query = Db.Queryable<T>();
-            var index = 0;
-            foreach (var item in pars.Parameters ?? new List<QueryParameter>())
-            {
-                if (!Regex.IsMatch(item.FieldName ?? string.Empty, @"^[A-Za-z_][A-Za-z0-9_\.]*$"))
-                    continue;
-                var parameterName = "@FieldValue" + index++; //每个条件各用一个参数名
-                switch (item.ConditionalType)
-                {
-                    case ConditionalType.Like:
-                        query.Where($" {item.FieldName} like {parameterName} ", new[] { new SugarParameter(parameterName, "%" + item.FieldValue + "%") });
-                        break;
-                    case ConditionalType.Equal:
-                        query.Where($" {item.FieldName} = {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
-                        break;
-                    case ConditionalType.GreaterThan:
-                        query.Where($" {item.FieldName} > {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
-                        break;
-                    case ConditionalType.GreaterThanOrEqual:
-                        query.Where($" {item.FieldName} >= {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
-                        break;
-                    case ConditionalType.LessThan:
-                        query.Where($" {item.FieldName} < {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
-                        break;
-                    case ConditionalType.LessThanOrEqual:
-                        query.Where($" {item.FieldName} <= {parameterName} ", new[] { new SugarParameter(parameterName, item.FieldValue) });
-                        break;
-                }
-
-            }
-
-            foreach (var item in pars.OrderBys ?? new List<string>())
-            {
-                if (!Regex.IsMatch(item ?? string.Empty, @"^[A-Za-z_][A-Za-z0-9_\.]*(\s+(asc|desc))?$", RegexOptions.IgnoreCase))
-                    continue;
-                query.OrderBy(item);
-            }
-
-            var list = query.ToPageList(pageIndex, pagesize, ref totalCount);
-
-            return new
-            {
-                Rows = list,
-                total = totalCount,
-            };
+            return CommonPage(Db.Queryable<T>(), pars, pageIndex, pagesize);
         }
 
 
