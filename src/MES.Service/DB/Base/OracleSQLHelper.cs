@@ -65,8 +65,7 @@ namespace MES.Service.DB
         /// <returns></returns>
         public DataTable ExecuteDataTable(string sql, CommandType commandType)
         {
-            var ado = SqlSugarHelper.GetInstance().Ado;
-            return (commandType == CommandType.StoredProcedure ? ado.UseStoredProcedure() : ado).GetDataTable(sql);
+            return ExecuteDataTable(sql, commandType, null);
         }
         /// <summary>
         /// 执行SQL 返回DataTable
