@@ -184,8 +184,7 @@ namespace SqlSugar
             var entity = EntityInfo.Get(data.GetType());
             if (entity.Key == null || entity.Key.IsDefault(data))
                 return false;
-            var table = Ado.GetDataTable($"SELECT COUNT(*) FROM {entity.TableName} WHERE {entity.Key.Name} = @p0", new SugarParameter("p0", entity.Key.Property.GetValue(data)));
-            return Convert.ToInt64(table.Rows[0][0]) > 0;
+            return Convert.ToInt64(Ado.GetScalar($"SELECT COUNT(*) FROM {entity.TableName} WHERE {entity.Key.Name} = @p0", new SugarParameter("p0", entity.Key.Property.GetValue(data)))) > 0;
         }
     }
 

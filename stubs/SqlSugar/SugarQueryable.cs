@@ -55,8 +55,7 @@ namespace SqlSugar
 
         public List<T> ToPageList(int pageIndex, int pageSize, ref int totalNumber)
         {
-            var count = _context.Ado.GetDataTable($"SELECT COUNT(*) FROM {_entity.TableName}{WhereSql()}", _parameters.ToArray());
-            totalNumber = Convert.ToInt32(count.Rows[0][0]);
+            totalNumber = Convert.ToInt32(_context.Ado.GetScalar($"SELECT COUNT(*) FROM {_entity.TableName}{WhereSql()}", _parameters.ToArray()));
             return Query($" LIMIT {pageSize} OFFSET {(pageIndex - 1) * pageSize}");
         }
 
